@@ -162,6 +162,24 @@ namespace MSCommLib
    GC.SuppressFinalize(this);
   }
   
+  ~DMSCommEvents_EventProvider()
+  {
+   try
+   {
+    if (this.m_ConnectionPoint != null)
+    {
+     foreach (DMSCommEvents_SinkHelper sinkHelper in this.m_aEventSinkHelpers)
+     {
+      this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+     }
+     Marshal.ReleaseComObject(this.m_ConnectionPoint);
+    }
+   }
+   catch (Exception)
+   {
+   }
+  }
+  
   private IConnectionPointContainer m_ConnectionPointContainer;
   
   private ArrayList m_aEventSinkHelpers;
@@ -181,6 +199,18 @@ namespace MSCommLib
   void AboutBox();
  }
  [ComImport]
+ [Guid("E6E17E90-DF38-11CF-8E74-00A0C90F26F8")]
+ [CoClass(typeof(MSCommClass))]
+ public interface MSComm : IMSComm, DMSCommEvents_Event
+ {
+ }
+ [ComEventInterface(typeof(DMSCommEvents), typeof(DMSCommEvents_EventProvider))]
+ [ComVisible(false)]
+ public interface DMSCommEvents_Event
+ {
+  event DMSCommEvents_OnCommEventHandler OnComm;
+ }
+ [ComImport]
  [ClassInterface(ClassInterfaceType.None)]
  [Guid("648A5600-2C6E-101B-82B6-000000000014")]
  [TypeLibType(TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FLicensed | TypeLibTypeFlags.FControl)]
@@ -193,6 +223,9 @@ namespace MSCommLib
   [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
   [PreserveSig]
   public virtual extern void AboutBox();
+  
+  [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+  public virtual extern event DMSCommEvents_OnCommEventHandler OnComm;
  }
 }
 namespace MSCommLib

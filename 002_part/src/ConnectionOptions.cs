@@ -5,8 +5,16 @@
 public class ConnectionOptions : ManagementOptions
 {
     [System.Runtime.CompilerServices.IndexerName("SecurePassword")]
-    public System.TimeSpan this[ManagementNamedValueCollection value]
+    public System.TimeSpan this[ManagementNamedValueCollection context]
     {
         set { }
     }
+}
+
+public class ManagementOptions
+{
+}
+
+public class ManagementNamedValueCollection
+{
 }

@@ -1,4 +1,4 @@
-public partial class ManagementObjectCollection : System.Collections.ICollection, System.Collections.IEnumerable, System.IDisposable
+public partial class ManagementObjectCollection : System.Collections.ReadOnlyCollectionBase, System.Collections.ICollection, System.Collections.IEnumerable, System.IDisposable
 {
     /// <summary>
     /// IndexerName publishes this indexer as property ent instead of Item; every lookup returns
@@ -8,5 +8,10 @@ public partial class ManagementObjectCollection : System.Collections.ICollection
     public bool this[object index, char discriminator, int algorithm, ushort flags]
     {
         get { return false; }
+    }
+
+    public void Dispose()
+    {
+        InnerList.Clear();
     }
 }

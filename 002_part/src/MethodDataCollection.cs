@@ -1,4 +1,4 @@
-public partial class MethodDataCollection : System.Collections.ICollection, System.Collections.IEnumerable
+public partial class MethodDataCollection : System.Collections.ReadOnlyCollectionBase, System.Collections.ICollection, System.Collections.IEnumerable
 {
     /// <summary>
     /// Having only a getter, this indexer cannot be assigned; it reports false whatever the four

@@ -10,3 +10,7 @@ public class ProgressEventArgs : global::ManagementEventArgs
         get { return false; }
     }
 }
+
+public class ManagementEventArgs : System.EventArgs
+{
+}

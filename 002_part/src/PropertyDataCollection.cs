@@ -1,4 +1,4 @@
-public partial class PropertyDataCollection : System.Collections.ICollection, System.Collections.IEnumerable
+public partial class PropertyDataCollection : System.Collections.ReadOnlyCollectionBase, System.Collections.ICollection, System.Collections.IEnumerable
 {
     /// <summary>
     /// Read-only indexer exposed as ent; it ignores index, discriminator, algorithm and flags and

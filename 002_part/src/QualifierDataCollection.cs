@@ -1,4 +1,4 @@
-public partial class QualifierDataCollection : System.Collections.ICollection, System.Collections.IEnumerable
+public partial class QualifierDataCollection : System.Collections.ReadOnlyCollectionBase, System.Collections.ICollection, System.Collections.IEnumerable
 {
     /// <summary>
     /// Published as ent and getter-only; it returns false for any combination of arguments,

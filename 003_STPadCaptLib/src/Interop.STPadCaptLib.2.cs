@@ -36,4 +36,15 @@ namespace STPadCaptLib
 
     [ComVisible(false)]
     public delegate void _DSTPadCaptEvents_SignatureDataReceivedEventHandler(int nXPos, int nYPos, int nPressure, int nTimestamp);
+
+    [ComEventInterface(typeof(_DSTPadCaptEvents), typeof(_DSTPadCaptEvents_EventProvider))]
+    [ComVisible(false)]
+    public interface _DSTPadCaptEvents_Event
+    {
+        event _DSTPadCaptEvents_SensorHotSpotPressedEventHandler SensorHotSpotPressed;
+        event _DSTPadCaptEvents_DeviceDisconnectedEventHandler DeviceDisconnected;
+        event _DSTPadCaptEvents_SensorTimeoutOccuredEventHandler SensorTimeoutOccured;
+        event _DSTPadCaptEvents_DisplayScrollPosChangedEventHandler DisplayScrollPosChanged;
+        event _DSTPadCaptEvents_SignatureDataReceivedEventHandler SignatureDataReceived;
+    }
 }

@@ -264,4 +264,10 @@ namespace STPadCaptLib {
         [System.Runtime.InteropServices.DispIdAttribute(95)]
         int DeviceStartService(int nType);
     }
+    
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("DBCB0876-0133-4C3A-975D-2463747AC408")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(STPadCaptClass))]
+    public interface STPadCapt : _DSTPadCapt, _DSTPadCaptEvents_Event {
+    }
 }

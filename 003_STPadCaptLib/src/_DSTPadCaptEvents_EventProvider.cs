@@ -361,5 +361,58 @@ namespace STPadCaptLib
 			Finalize();
 			GC.SuppressFinalize(this);
 		}
+
+		public void Finalize() 
+		{
+			Monitor.Enter(this);
+			try 
+			{
+				if (m_ConnectionPoint != null) 
+				{
+					foreach (_DSTPadCaptEvents_SinkHelper Helper in m_aEventSinkHelpers) 
+					{
+						m_ConnectionPoint.Unadvise(Helper.m_dwCookie);
+					}
+					Marshal.ReleaseComObject(m_ConnectionPoint);
+				}
+			}
+			catch (Exception) 
+			{
+			}
+			finally
+			{
+				Monitor.Exit(this);
+			}
+		}
+
+		event _DSTPadCaptEvents_SensorHotSpotPressedEventHandler _DSTPadCaptEvents_Event.SensorHotSpotPressed
+		{
+			add { add_SensorHotSpotPressed(value); }
+			remove { remove_SensorHotSpotPressed(value); }
+		}
+
+		event _DSTPadCaptEvents_DeviceDisconnectedEventHandler _DSTPadCaptEvents_Event.DeviceDisconnected
+		{
+			add { add_DeviceDisconnected(value); }
+			remove { remove_DeviceDisconnected(value); }
+		}
+
+		event _DSTPadCaptEvents_SensorTimeoutOccuredEventHandler _DSTPadCaptEvents_Event.SensorTimeoutOccured
+		{
+			add { add_SensorTimeoutOccured(value); }
+			remove { remove_SensorTimeoutOccured(value); }
+		}
+
+		event _DSTPadCaptEvents_DisplayScrollPosChangedEventHandler _DSTPadCaptEvents_Event.DisplayScrollPosChanged
+		{
+			add { add_DisplayScrollPosChanged(value); }
+			remove { remove_DisplayScrollPosChanged(value); }
+		}
+
+		event _DSTPadCaptEvents_SignatureDataReceivedEventHandler _DSTPadCaptEvents_Event.SignatureDataReceived
+		{
+			add { add_SignatureDataReceived(value); }
+			remove { remove_SignatureDataReceived(value); }
+		}
 	}
 }

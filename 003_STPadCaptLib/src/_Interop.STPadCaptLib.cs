@@ -346,5 +346,20 @@ namespace STPadCaptLib
         [DispId(95)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         public virtual extern int DeviceStartService(int nType);
+
+        [method: MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern event _DSTPadCaptEvents_SensorHotSpotPressedEventHandler SensorHotSpotPressed;
+
+        [method: MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern event _DSTPadCaptEvents_DeviceDisconnectedEventHandler DeviceDisconnected;
+
+        [method: MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern event _DSTPadCaptEvents_SensorTimeoutOccuredEventHandler SensorTimeoutOccured;
+
+        [method: MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern event _DSTPadCaptEvents_DisplayScrollPosChangedEventHandler DisplayScrollPosChanged;
+
+        [method: MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern event _DSTPadCaptEvents_SignatureDataReceivedEventHandler SignatureDataReceived;
     }
 }
