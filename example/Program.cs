@@ -64,6 +64,6 @@ static class Program
         padEvents.SensorHotSpotPressed -= onHotSpot;
         ((IDisposable)padEvents).Dispose();
         ((IDisposable)commEvents).Dispose();
-        Console.WriteLine(samples + " pen samples arrived");
+        Console.WriteLine("pen samples arrived: " + samples);
     }
 }
