@@ -4,8 +4,8 @@ namespace STPadCaptLib
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [TypeLibType(((short) 0x1000))]
-    [InterfaceType(((short) 2))]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     [Guid("30C53BC9-DAF3-423A-A283-BFEF408BD0A9")]
     [ComImport]
     public interface _DSTPadCaptEvents
