@@ -49,7 +49,6 @@ namespace MSCommLib
 }
 namespace MSCommLib
 {
- using MSCommLib;
  using System;
  using System.Collections;
  using System.Reflection;
@@ -75,7 +74,7 @@ namespace MSCommLib
     // Advise runs before the delegate is stored; an OnComm arriving in between finds a null
     // delegate and is ignored.
     DMSCommEvents_SinkHelper sinkHelper = new DMSCommEvents_SinkHelper();
-    int cookie = 0;
+    int cookie;
     this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
     sinkHelper.m_dwCookie = cookie;
     sinkHelper.m_OnCommDelegate = value;
@@ -118,7 +117,7 @@ namespace MSCommLib
   
   private void Init()
   {
-   IConnectionPoint connectionPoint = null;
+   IConnectionPoint connectionPoint;
    // The byte array forms the id of the outgoing interface whose connection point is requested
    // from the container.
    Guid guid = new Guid(new byte[]
@@ -141,7 +140,7 @@ namespace MSCommLib
     20
    });
    this.m_ConnectionPointContainer.FindConnectionPoint(ref guid, out connectionPoint);
-   this.m_ConnectionPoint = (IConnectionPoint)connectionPoint;
+   this.m_ConnectionPoint = connectionPoint;
    this.m_aEventSinkHelpers = new ArrayList();
   }
   

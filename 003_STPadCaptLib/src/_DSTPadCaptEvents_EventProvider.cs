@@ -348,7 +348,7 @@ namespace STPadCaptLib
 			// A failed lookup throws here, before the list is created, so both fields stay null
 			// and the next add retries Init.
 			m_ConnectionPointContainer.FindConnectionPoint(ref tmpGuid, out cp);
-			m_ConnectionPoint = (IConnectionPoint) cp;
+			m_ConnectionPoint = cp;
 			m_aEventSinkHelpers = new ArrayList();
 		}
 
