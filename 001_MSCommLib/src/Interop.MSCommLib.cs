@@ -118,27 +118,8 @@ namespace MSCommLib
   private void Init()
   {
    IConnectionPoint connectionPoint;
-   // The byte array forms the id of the outgoing interface whose connection point is requested
-   // from the container.
-   Guid guid = new Guid(new byte[]
-   {
-    2,
-    86,
-    138,
-    100,
-    110,
-    44,
-    27,
-    16,
-    130,
-    182,
-    0,
-    0,
-    0,
-    0,
-    0,
-    20
-   });
+   // The id of the outgoing interface whose connection point is requested from the container.
+   Guid guid = typeof(DMSCommEvents).GUID;
    this.m_ConnectionPointContainer.FindConnectionPoint(ref guid, out connectionPoint);
    this.m_ConnectionPoint = connectionPoint;
    this.m_aEventSinkHelpers = new ArrayList();

@@ -344,7 +344,7 @@ namespace STPadCaptLib
 			IConnectionPoint cp;
 			// Interface ID of the event interface the pad fires through, passed to
 			// FindConnectionPoint.
-			Guid tmpGuid = new Guid(0x30C53BC9,0xDAF3,0x423A,0xA2,0x83,0xBF,0xEF,0x40,0x8B,0xD0,0xA9);
+			Guid tmpGuid = typeof(_DSTPadCaptEvents).GUID;
 			// A failed lookup throws here, before the list is created, so both fields stay null
 			// and the next add retries Init.
 			m_ConnectionPointContainer.FindConnectionPoint(ref tmpGuid, out cp);
