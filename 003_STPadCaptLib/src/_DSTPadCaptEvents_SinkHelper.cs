@@ -36,34 +36,34 @@ namespace STPadCaptLib
 			m_SignatureDataReceivedDelegate = null;
 		}
 
-		public void SensorHotSpotPressed(Int16 a) 
+		public void SensorHotSpotPressed(Int16 nHotSpotId) 
 		{
 			if (m_SensorHotSpotPressedDelegate != null)
-				m_SensorHotSpotPressedDelegate(a);
+				m_SensorHotSpotPressedDelegate(nHotSpotId);
 		}
 
-		public void DeviceDisconnected(Int32 a) 
+		public void DeviceDisconnected(Int32 nIndex) 
 		{
 			if (m_DeviceDisconnectedDelegate != null)
-				m_DeviceDisconnectedDelegate(a);
+				m_DeviceDisconnectedDelegate(nIndex);
 		}
 
-		public void SensorTimeoutOccured(Int32 a) 
+		public void SensorTimeoutOccured(Int32 nPointsCount) 
 		{
 			if (m_SensorTimeoutOccuredDelegate != null)
-				m_SensorTimeoutOccuredDelegate(a);
+				m_SensorTimeoutOccuredDelegate(nPointsCount);
 		}
 
-		public void DisplayScrollPosChanged(Int32 a, Int32 b) 
+		public void DisplayScrollPosChanged(Int32 nXPos, Int32 nYPos) 
 		{
 			if (m_DisplayScrollPosChangedDelegate != null)
-				m_DisplayScrollPosChangedDelegate(a, b);
+				m_DisplayScrollPosChangedDelegate(nXPos, nYPos);
 		}
 
-		public void SignatureDataReceived(Int32 a, Int32 b, Int32 c, Int32 d) 
+		public void SignatureDataReceived(Int32 nXPos, Int32 nYPos, Int32 nPressure, Int32 nTimestamp) 
 		{
 			if (m_SignatureDataReceivedDelegate != null)
-				m_SignatureDataReceivedDelegate(a, b, c, d);
+				m_SignatureDataReceivedDelegate(nXPos, nYPos, nPressure, nTimestamp);
 		}
 	}
 }
