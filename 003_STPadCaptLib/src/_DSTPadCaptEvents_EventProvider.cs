@@ -86,7 +86,7 @@ namespace STPadCaptLib
 					if (Helper.m_SensorHotSpotPressedDelegate == null) { continue; }
 					// Delegate equality compares target and method, so a new delegate for the same
 					// method on the same object matches; only the first match is removed.
-					if (Helper.m_SensorHotSpotPressedDelegate.Equals(eventHandler) == true) 
+					if (Helper.m_SensorHotSpotPressedDelegate.Equals(eventHandler)) 
 					{
 						m_aEventSinkHelpers.RemoveAt(n);
 						m_ConnectionPoint.Unadvise(Helper.m_dwCookie);
@@ -149,7 +149,7 @@ namespace STPadCaptLib
 				{
 					_DSTPadCaptEvents_SinkHelper Helper = (_DSTPadCaptEvents_SinkHelper) m_aEventSinkHelpers[n];
 					if (Helper.m_DeviceDisconnectedDelegate == null) { continue; }
-					if (Helper.m_DeviceDisconnectedDelegate.Equals(eventHandler) == true) 
+					if (Helper.m_DeviceDisconnectedDelegate.Equals(eventHandler)) 
 					{
 						m_aEventSinkHelpers.RemoveAt(n);
 						m_ConnectionPoint.Unadvise(Helper.m_dwCookie);
@@ -205,7 +205,7 @@ namespace STPadCaptLib
 				{
 					_DSTPadCaptEvents_SinkHelper Helper = (_DSTPadCaptEvents_SinkHelper) m_aEventSinkHelpers[n];
 					if (Helper.m_SensorTimeoutOccuredDelegate == null) { continue; }
-					if (Helper.m_SensorTimeoutOccuredDelegate.Equals(eventHandler) == true) 
+					if (Helper.m_SensorTimeoutOccuredDelegate.Equals(eventHandler)) 
 					{
 						m_aEventSinkHelpers.RemoveAt(n);
 						m_ConnectionPoint.Unadvise(Helper.m_dwCookie);
@@ -261,7 +261,7 @@ namespace STPadCaptLib
 				{
 					_DSTPadCaptEvents_SinkHelper Helper = (_DSTPadCaptEvents_SinkHelper) m_aEventSinkHelpers[n];
 					if (Helper.m_DisplayScrollPosChangedDelegate == null) { continue; }
-					if (Helper.m_DisplayScrollPosChangedDelegate.Equals(eventHandler) == true) 
+					if (Helper.m_DisplayScrollPosChangedDelegate.Equals(eventHandler)) 
 					{
 						m_aEventSinkHelpers.RemoveAt(n);
 						m_ConnectionPoint.Unadvise(Helper.m_dwCookie);
@@ -319,7 +319,7 @@ namespace STPadCaptLib
 				{
 					_DSTPadCaptEvents_SinkHelper Helper = (_DSTPadCaptEvents_SinkHelper) m_aEventSinkHelpers[n];
 					if (Helper.m_SignatureDataReceivedDelegate == null) { continue; }
-					if (Helper.m_SignatureDataReceivedDelegate.Equals(eventHandler) == true) 
+					if (Helper.m_SignatureDataReceivedDelegate.Equals(eventHandler)) 
 					{
 						m_aEventSinkHelpers.RemoveAt(n);
 						m_ConnectionPoint.Unadvise(Helper.m_dwCookie);
